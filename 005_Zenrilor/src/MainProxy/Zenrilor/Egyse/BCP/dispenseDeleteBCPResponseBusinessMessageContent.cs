@@ -1,0 +1,25 @@
+namespace MainProxy.Zenrilor.Egyse.BCP {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/egyse/ws/EGYSEBCPService/v1")]
+    public partial class dispenseDeleteBCPResponseBusinessMessageContent : ResponseBusinessContent {
+        
+        private DispenseIdentity dispenseIdentityField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public DispenseIdentity dispenseIdentity {
+            get {
+                return this.dispenseIdentityField;
+            }
+            set {
+                this.dispenseIdentityField = value;
+                this.RaisePropertyChanged("dispenseIdentity");
+            }
+        }
+    }
+}
