@@ -271,20 +271,6 @@ namespace WebService
         }
     }
 
-    [GeneratedCode("wsdl", "4.0.30319.1")]
-    [Serializable()]
-    [DesignerCategory("code")]
-    [DebuggerStepThrough]
-    [XmlType(Namespace="urn:DefaultNamespace")]
-    public class WSAUTH
-    {
-        [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string LOGIN;
-
-        [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public string PASSWORD;
-    }
-
     [XmlInclude(typeof(LEAD))]
     [GeneratedCode("wsdl", "4.0.30319.1")]
     [Serializable()]
