@@ -64,15 +64,14 @@ namespace Zenrilor
         }
 
         /// <summary>
-        /// The system argument is ignored: the host is always looked up under CORE, so BCP and SP
-        /// endpoints resolve to the CORE host too.
+        /// The host is looked up under the given system (CORE, BCP or SP) of the environment.
         /// </summary>
         protected void ChangeUrlByEnvironment(ServiceEndpoint endpoint, string system)
         {            
             UriBuilder url = new UriBuilder(endpoint.Address.Uri);
             string environment = zenrilorConn.environment.ToString();
             // Host may be null when the environment or system node is absent from ZenrilorHosts.xml.
-            url.Host = getHost(environment, "CORE");
+            url.Host = getHost(environment, system);
             endpoint.Address = new EndpointAddress(url.ToString());
         }
 

@@ -701,8 +701,7 @@ namespace Zenrilor.EGyse
             SamlAssertion samlAssertion = new SamlAssertion(session);
             EGYSECoreServicePortClient service = new EGYSECoreServicePortClient(GyseHelper.CreateBindingForSaml(samlAssertion.Issuer), GyseHelper.EndpointCore);
             dispenseReviewRequest request = new dispenseReviewRequest();
-            // The header is built with the "DispenseInsert" function name.
-            request.businessMessageHeader = createBusinessMessageHeader(sessionData, samlAssertion, "DispenseInsert");
+            request.businessMessageHeader = createBusinessMessageHeader(sessionData, samlAssertion, "DispenseReview");
             request.businessMessageContent = new dispenseReviewRequestBusinessMessageContent
             {
                 dispenseIdentity = createDispenseIdentity(idType, id),
@@ -1319,8 +1318,8 @@ namespace Zenrilor.EGyse
         }
 
         /// <summary>
-        /// This builds the SP message header in the SP namespace. The initiator's
-        /// applicationFunction is a fixed text. The represented user is always the logged-in user.
+        /// This builds the SP message header in the SP namespace. The represented user is always the
+        /// logged-in user.
         /// </summary>
         private MainProxy.Zenrilor.Egyse.SP.ZENRILORMessageHeader createBusinessMessageHeaderSP(NameValueCollection sessionData, SamlAssertion samlAssertion, string applicationFunction)
         {
@@ -1330,7 +1329,7 @@ namespace Zenrilor.EGyse
                 {
                     applicationId = sessionData.Get("applicationId"),
                     applicationName = sessionData.Get("applicationName"),
-                    applicationFunction = "TAJ alpú keresés",
+                    applicationFunction = applicationFunction,
                     clientUserId = sessionData.Get("clientUserId"),
                     organizationId = sessionData.Get("organizationId"),
                     organizationName = sessionData.Get("organizationName"),

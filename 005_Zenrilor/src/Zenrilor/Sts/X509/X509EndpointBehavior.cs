@@ -13,6 +13,7 @@ namespace Zenrilor.Sts.X509
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
+            X509Variables.Operations = endpoint.Contract.Operations;
             clientRuntime.OperationSelector = new X509ClientOperationSelector();
         }
 

@@ -1,0 +1,48 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Security.Cryptography.X509Certificates;
+
+namespace BackEnd.Tests
+{
+	// A self-signed certificate for localhost, made once with openssl: PEM files for the TLS
+	// terminator and a PKCS#12 file (with the old algorithms that Mono reads) beside the library.
+	public static class TestCertificate
+	{
+		public const string FileName = "test-client.p12";
+		public const string Password = "secret";
+
+		private static readonly Lazy<string> folder = new Lazy<string>(Make);
+
+		public static string Folder { get { return folder.Value; } }
+
+		public static string PemFile { get { return Path.Combine(Folder, "cert.pem"); } }
+
+		public static string KeyFile { get { return Path.Combine(Folder, "key.pem"); } }
+
+		public static X509Certificate2 Load()
+		{
+			return new X509Certificate2(File.ReadAllBytes(Path.Combine(Folder, FileName)), Password);
+		}
+
+		private static string Make()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(dir);
+			OpenSsl(dir, "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj /CN=localhost");
+			OpenSsl(dir, "pkcs12 -export -in cert.pem -inkey key.pem -out " + FileName + " -passout pass:" + Password
+				+ " -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1");
+			File.Copy(Path.Combine(dir, FileName), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName), true);
+			return dir;
+		}
+
+		private static void OpenSsl(string dir, string arguments)
+		{
+			Process process = Process.Start(new ProcessStartInfo("openssl", arguments) { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardError = true });
+			string error = process.StandardError.ReadToEnd();
+			process.WaitForExit();
+			if (process.ExitCode != 0)
+				throw new InvalidOperationException("openssl " + arguments + ": " + error);
+		}
+	}
+}
