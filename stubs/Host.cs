@@ -23,6 +23,8 @@ namespace Stubs
 		{
 			HttpListener listener = new HttpListener();
 			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			// Requests that come through the TLS terminator name localhost as their host.
+			listener.Prefixes.Add("http://localhost:" + port + "/");
 			listener.Start();
 			Console.WriteLine("Stand-in host listening on http://127.0.0.1:" + port + "/");
 			while (true)

@@ -29,7 +29,9 @@ namespace BackEnd.Tests
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "backend-tests-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(dir);
-			OpenSsl(dir, "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj /CN=localhost");
+			// A subject of its own, so that cert-sync keeps it apart from earlier test certificates.
+			OpenSsl(dir, "req -x509 -newkey rsa:2048 -nodes -keyout key.pem -out cert.pem -days 2 -subj /CN=localhost/O=" + Path.GetFileName(dir)
+				+ " -addext subjectAltName=DNS:localhost");
 			OpenSsl(dir, "pkcs12 -export -in cert.pem -inkey key.pem -out " + FileName + " -passout pass:" + Password
 				+ " -certpbe PBE-SHA1-3DES -keypbe PBE-SHA1-3DES -macalg sha1");
 			File.Copy(Path.Combine(dir, FileName), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, FileName), true);
