@@ -27,12 +27,12 @@ namespace Stubs
 		const SoapBindingUse Literal = SoapBindingUse.Literal;
 		const SoapParameterStyle Wrapped = SoapParameterStyle.Wrapped;
 
-		class Session
+		class ConsentSession
 		{
 			public string Id, Dealer, Device, Touchpoint, DealerPerson, Customer;
 		}
 
-		static readonly List<Session> Sessions = new List<Session>();
+		static readonly List<ConsentSession> Sessions = new List<ConsentSession>();
 
 		[WebMethod, SoapDocumentMethod("", RequestNamespace = Ns, ResponseNamespace = Ns, Use = Literal, ParameterStyle = Wrapped)]
 		[return: XmlArray("GET_LEGALBASESReturn", Form = U)]
@@ -90,7 +90,7 @@ namespace Stubs
 		public CONSENTSESSION GET_SESSIONFORDEVICE([XmlElement(Form = U)] WSAUTH AUTHENTICATION, [XmlElement(Form = U)] string DEALERORGANIZATIONCODE, [XmlElement(Form = U)] string DEVICEID, [XmlElement(Form = U)] string TOUCHPOINT, [XmlElement(Form = U)] string DEALERPERSONID, [XmlElement(Form = U)] string DEALERPERSONVIEWNAME, [XmlElement(Form = U)] string CUSTOMERID, [XmlElement(Form = U)] string CUSTOMERISPRESENT)
 		{
 			lock (Sessions)
-				Sessions.Add(new Session { Id = "SESSION-" + (Sessions.Count + 1), Dealer = DEALERORGANIZATIONCODE, Device = DEVICEID, Touchpoint = TOUCHPOINT, DealerPerson = DEALERPERSONID, Customer = CUSTOMERID });
+				Sessions.Add(new ConsentSession { Id = "SESSION-" + (Sessions.Count + 1), Dealer = DEALERORGANIZATIONCODE, Device = DEVICEID, Touchpoint = TOUCHPOINT, DealerPerson = DEALERPERSONID, Customer = CUSTOMERID });
 			return new CONSENTSESSION();
 		}
 

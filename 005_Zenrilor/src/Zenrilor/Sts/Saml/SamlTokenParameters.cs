@@ -22,11 +22,6 @@ namespace Zenrilor.Sts.Saml
             this.issuer = other.issuer;
         }
 
-        public string Issuer
-        {
-            get { return issuer; }
-        }
-
         protected override bool HasAsymmetricKey { get { return false; } }
         protected override bool SupportsClientAuthentication { get { return true; } }
         protected override bool SupportsClientWindowsIdentity { get { return false; } }
