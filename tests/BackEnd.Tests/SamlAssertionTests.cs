@@ -28,18 +28,19 @@ namespace BackEnd.Tests
 				+ attributeStatement + "</saml:Assertion>";
 		}
 
+		private static readonly Dictionary<string, string> AllAttributes =
+			new Dictionary<string, string> { { "mail", "user@test" }, { "authtype", "password" }, { "displayname", "Test User" }, { "cn", "tuser" }, { "pwdchangedtime", "20260101000000Z" } };
+
 		public static string ValidAssertion()
 		{
-			return Assertion(DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1), Signature, "user-42",
-				new Dictionary<string, string> { { "mail", "user@test" }, { "authtype", "password" }, { "displayname", "Test User" }, { "cn", "tuser" }, { "pwdchangedtime", "20260101000000Z" } });
+			return Assertion(DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1), Signature, "user-42", AllAttributes);
 		}
 
 		[Fact]
 		public void ReadsEveryPartOfTheAssertion()
 		{
 			DateTime notBefore = new DateTime(2026, 6, 15, 8, 0, 0, DateTimeKind.Utc);
-			SamlAssertion assertion = new SamlAssertion(Assertion(notBefore, notBefore.AddHours(8), Signature, "user-42",
-				new Dictionary<string, string> { { "mail", "user@test" }, { "authtype", "password" }, { "displayname", "Test User" }, { "cn", "tuser" }, { "pwdchangedtime", "20260101000000Z" } }));
+			SamlAssertion assertion = new SamlAssertion(Assertion(notBefore, notBefore.AddHours(8), Signature, "user-42", AllAttributes));
 
 			Assert.Equal("A-1", assertion.Id);
 			Assert.Equal("https://sts.test/issuer", assertion.Issuer);
