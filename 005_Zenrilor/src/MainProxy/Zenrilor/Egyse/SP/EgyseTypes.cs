@@ -85,6 +85,19 @@ namespace MainProxy.Zenrilor.Egyse.SP {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/egyse/ws/EGYSESPService/v1")]
     public partial class prescriptionSearchByIdSPResponseBusinessMessageContent : ResponseBusinessContent {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+                this.RaisePropertyChanged("Any");
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -208,6 +221,19 @@ namespace MainProxy.Zenrilor.Egyse.SP {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/egyse/ws/EGYSESPService/v1")]
     public partial class prescriptionSearchByPatientSPResponseBusinessMessageContent : ResponseBusinessContent {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+                this.RaisePropertyChanged("Any");
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]

@@ -182,6 +182,19 @@ namespace MainProxy.Zenrilor.Egyse.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/egyse/ws/EGYSECoreService/v1")]
     public partial class prescriptionSearchByIdResponseBusinessMessageContent : ResponseBusinessContent {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+                this.RaisePropertyChanged("Any");
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -253,6 +266,19 @@ namespace MainProxy.Zenrilor.Egyse.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/egyse/ws/EGYSECoreService/v1")]
     public partial class prescriptionSearchByDispenserWithoutDispenseDataResponseBusinessMessageContent : ResponseBusinessContent {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+                this.RaisePropertyChanged("Any");
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -363,6 +389,19 @@ namespace MainProxy.Zenrilor.Egyse.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/egyse/ws/EGYSECoreService/v1")]
     public partial class prescriptionSearchByDispenserResponseBusinessMessageContent : ResponseBusinessContent {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+                this.RaisePropertyChanged("Any");
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -688,6 +727,19 @@ namespace MainProxy.Zenrilor.Egyse.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/egyse/ws/EGYSECoreService/v1")]
     public partial class prescriptionSearchByPatientResponseBusinessMessageContent : ResponseBusinessContent {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+                this.RaisePropertyChanged("Any");
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -1354,6 +1406,18 @@ namespace MainProxy.Zenrilor.Egyse.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zenrilor.gov.hu/ns/egyse/ws/Common/v1")]
     public partial class PrescriptionMeta {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -1362,6 +1426,18 @@ namespace MainProxy.Zenrilor.Egyse.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zenrilor.gov.hu/ns/egyse/ws/Common/v1")]
     public partial class User {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+            }
+        }
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
@@ -1370,5 +1446,17 @@ namespace MainProxy.Zenrilor.Egyse.Ws {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://zenrilor.gov.hu/ns/egyse/ws/Common/v1")]
     public partial class ProductsData {
+        
+        private System.Xml.XmlElement[] AnyField;
+        
+        [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
+        public System.Xml.XmlElement[] Any {
+            get {
+                return this.AnyField;
+            }
+            set {
+                this.AnyField = value;
+            }
+        }
     }
 }
