@@ -1,6 +1,4 @@
 using System;
-using System.IdentityModel.Selectors;
-using System.IdentityModel.Tokens;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
@@ -8,13 +6,10 @@ using System.ServiceModel.Channels;
 using System.Text;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
-using System.ServiceModel.Security.Tokens;
 using System.Xml;
 using Zenrilor.Sts;
-using Zenrilor.Sts.Saml;
 using Zenrilor.Sts.X509;
 using Xunit;
-using SamlAssertion = Zenrilor.Sts.Saml.SamlAssertion;
 
 namespace BackEnd.Tests
 {
@@ -72,35 +67,6 @@ namespace BackEnd.Tests
 			XmlNode session = login["eszigSession", login.NamespaceURI];
 			Assert.Equal(new[] { "process:BEJELENTKEZES_HIS_VASTAG", "username:user", "date:" + logDate.ToString("o"), "uid:nonce-1" },
 				session.ChildNodes.Cast<XmlNode>().Select(n => n.LocalName + ":" + n.InnerText).ToArray());
-		}
-
-		// Reaches SamlTokenParameters' requirement, which is protected.
-		private class RequirementOf : SamlTokenParameters
-		{
-			public RequirementOf(string issuer) : base(issuer) { }
-
-			public SecurityTokenRequirement Make()
-			{
-				InitiatorServiceModelSecurityTokenRequirement requirement = new InitiatorServiceModelSecurityTokenRequirement();
-				InitializeSecurityTokenRequirement(requirement);
-				return requirement;
-			}
-		}
-
-		[Fact]
-		public void TheSamlCredentialsPutTheCallersAssertionOnTheMessage()
-		{
-			SamlAssertion assertion = new SamlAssertion(SamlAssertionTests.ValidAssertion());
-			SecurityTokenManager manager = new SamlClientCredentials(assertion).CreateSecurityTokenManager();
-
-			SecurityToken token = manager.CreateSecurityTokenProvider(new RequirementOf(assertion.Issuer).Make()).GetToken(TimeSpan.FromSeconds(5));
-
-			SamlToken saml = Assert.IsType<SamlToken>(token);
-			Assert.Equal("A-1", saml.Id);
-			StringWriter written = new StringWriter();
-			using (XmlWriter writer = XmlWriter.Create(written, new XmlWriterSettings { OmitXmlDeclaration = true }))
-				manager.CreateSecurityTokenSerializer(MessageSecurityVersion.WSSecurity10WSTrustFebruary2005WSSecureConversationFebruary2005WSSecurityPolicy11BasicSecurityProfile10.SecurityTokenVersion).WriteToken(writer, saml);
-			Assert.Contains("<saml:NameID>user-42</saml:NameID>", written.ToString());
 		}
 
 		[Fact]

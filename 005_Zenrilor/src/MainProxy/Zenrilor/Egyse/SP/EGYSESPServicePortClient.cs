@@ -8,18 +8,6 @@ namespace MainProxy.Zenrilor.Egyse.SP {
         public EGYSESPServicePortClient() {
         }
         
-        public EGYSESPServicePortClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public EGYSESPServicePortClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public EGYSESPServicePortClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public EGYSESPServicePortClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -27,13 +15,6 @@ namespace MainProxy.Zenrilor.Egyse.SP {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         getVersionResponse1 EGYSESPServicePort.getVersion(getVersion1 request) {
             return base.Channel.getVersion(request);
-        }
-
-        public MainProxy.Zenrilor.Egyse.SP.getVersionResponse getVersion(MainProxy.Zenrilor.Egyse.SP.getVersion getVersion) {
-            getVersion1 inValue = new getVersion1();
-            inValue.getVersion = getVersion;
-            getVersionResponse1 retVal = ((EGYSESPServicePort)(this)).getVersion(inValue);
-            return retVal.getVersionResponse;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

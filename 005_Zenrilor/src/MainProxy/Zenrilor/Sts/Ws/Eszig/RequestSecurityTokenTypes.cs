@@ -52,8 +52,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.Eszig {
         
         private RequestSecurityTokenResponseType[] RequestSecurityTokenResponseField;
         
-        private System.Xml.XmlAttribute[] AnyAttrField;
-        
         [System.Xml.Serialization.XmlElementAttribute("RequestSecurityTokenResponse", Order=0)]
         public RequestSecurityTokenResponseType[] RequestSecurityTokenResponse {
             get {
@@ -62,17 +60,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.Eszig {
             set {
                 this.RequestSecurityTokenResponseField = value;
                 this.RaisePropertyChanged("RequestSecurityTokenResponse");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttribute[] AnyAttr {
-            get {
-                return this.AnyAttrField;
-            }
-            set {
-                this.AnyAttrField = value;
-                this.RaisePropertyChanged("AnyAttr");
             }
         }
         

@@ -6,9 +6,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.EszigEidNoSaml
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getRidKeresHisWebesKliens {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://zenrilor.gov.hu/ns/eszig/ws/EszigEidServiceNoSaml/v1", Order=0)]
-        public MainProxy.Zenrilor.Sts.Ws.EszigEidNoSaml.getRidKeresHisWebesKliensRequest getRidKeresHisWebesKliensRequest;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -16,9 +13,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.EszigEidNoSaml
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getRidKeresHisWebesKliensResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Name="getRidKeresHisWebesKliensResponse", Namespace="http://zenrilor.gov.hu/ns/eszig/ws/EszigEidServiceNoSaml/v1", Order=0)]
-        public MainProxy.Zenrilor.Sts.Ws.EszigEidNoSaml.getRidKeresResponse getRidKeresHisWebesKliensResponse1;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

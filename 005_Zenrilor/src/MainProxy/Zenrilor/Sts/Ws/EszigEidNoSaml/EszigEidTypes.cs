@@ -5,14 +5,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.EszigEidNoSaml {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/eszig/ws/EszigEidServiceNoSaml/v1")]
-    public partial class getRidKeresHisWebesKliensRequest : ZENRILORRequestMessage {
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
-    [System.SerializableAttribute()]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://zenrilor.gov.hu/ns/eszig/ws/EszigEidServiceNoSaml/v1")]
     public partial class getRidKeresHisVastagKliensRequest : ZENRILORRequestMessage {
         
         private getRidKeresHisVastagKliensRequestBusinessContent getRidKeresHisVastagKliensRequestBusinessContentField;

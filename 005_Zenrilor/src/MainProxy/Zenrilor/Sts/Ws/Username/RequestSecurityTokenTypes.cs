@@ -9,8 +9,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.Username {
         
         private System.Xml.XmlElement[] AnyField;
         
-        private System.Xml.XmlAttribute[] AnyAttrField;
-        
         [System.Xml.Serialization.XmlAnyElementAttribute(Order=0)]
         public System.Xml.XmlElement[] Any {
             get {
@@ -19,17 +17,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.Username {
             set {
                 this.AnyField = value;
                 this.RaisePropertyChanged("Any");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttribute[] AnyAttr {
-            get {
-                return this.AnyAttrField;
-            }
-            set {
-                this.AnyAttrField = value;
-                this.RaisePropertyChanged("AnyAttr");
             }
         }
         
@@ -52,8 +39,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.Username {
         
         private RequestSecurityTokenResponseType[] RequestSecurityTokenResponseField;
         
-        private System.Xml.XmlAttribute[] AnyAttrField;
-        
         [System.Xml.Serialization.XmlElementAttribute("RequestSecurityTokenResponse", Order=0)]
         public RequestSecurityTokenResponseType[] RequestSecurityTokenResponse {
             get {
@@ -62,17 +47,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.Username {
             set {
                 this.RequestSecurityTokenResponseField = value;
                 this.RaisePropertyChanged("RequestSecurityTokenResponse");
-            }
-        }
-        
-        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
-        public System.Xml.XmlAttribute[] AnyAttr {
-            get {
-                return this.AnyAttrField;
-            }
-            set {
-                this.AnyAttrField = value;
-                this.RaisePropertyChanged("AnyAttr");
             }
         }
         

@@ -6,9 +6,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.X509
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class IssueTokenV13Request {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/ws-sx/ws-trust/200512", Order=0)]
-        public MainProxy.Zenrilor.Sts.Ws.X509.RequestSecurityTokenType RequestSecurityToken;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -16,9 +13,6 @@ namespace MainProxy.Zenrilor.Sts.Ws.X509
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class IssueTokenV13Response {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/ws-sx/ws-trust/200512", Order=0)]
-        public MainProxy.Zenrilor.Sts.Ws.X509.RequestSecurityTokenResponseCollectionType RequestSecurityTokenResponseCollection;
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
