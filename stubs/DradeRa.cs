@@ -29,7 +29,7 @@ namespace Stubs
 
 		class ConsentSession
 		{
-			public string Id, Dealer, Device, Touchpoint, DealerPerson, Customer;
+			public string Id, Dealer, Device, Customer;
 		}
 
 		static readonly List<ConsentSession> Sessions = new List<ConsentSession>();
@@ -90,7 +90,7 @@ namespace Stubs
 		public CONSENTSESSION GET_SESSIONFORDEVICE([XmlElement(Form = U)] WSAUTH AUTHENTICATION, [XmlElement(Form = U)] string DEALERORGANIZATIONCODE, [XmlElement(Form = U)] string DEVICEID, [XmlElement(Form = U)] string TOUCHPOINT, [XmlElement(Form = U)] string DEALERPERSONID, [XmlElement(Form = U)] string DEALERPERSONVIEWNAME, [XmlElement(Form = U)] string CUSTOMERID, [XmlElement(Form = U)] string CUSTOMERISPRESENT)
 		{
 			lock (Sessions)
-				Sessions.Add(new ConsentSession { Id = "SESSION-" + (Sessions.Count + 1), Dealer = DEALERORGANIZATIONCODE, Device = DEVICEID, Touchpoint = TOUCHPOINT, DealerPerson = DEALERPERSONID, Customer = CUSTOMERID });
+				Sessions.Add(new ConsentSession { Id = "SESSION-" + (Sessions.Count + 1), Dealer = DEALERORGANIZATIONCODE, Device = DEVICEID, Customer = CUSTOMERID });
 			return new CONSENTSESSION();
 		}
 

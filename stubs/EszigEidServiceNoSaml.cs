@@ -1,9 +1,7 @@
 // Stand-in for the eID login id service (part 005, MainProxy.Zenrilor.Sts.Ws.EszigEidNoSaml):
-// answers getRidKeresHisVastagKliens with a new login id, recorded for the session's nonce, and
-// answers errorMessages when the request names no user. It is served over HTTPS by a TLS
+// answers each getRidKeresHisVastagKliens with a new login id, and answers errorMessages when the request names no user. It is served over HTTPS by a TLS
 // terminator in front of the host (see the README).
 using System;
-using System.Collections.Generic;
 using System.Web.Services;
 using System.Web.Services.Description;
 using System.Web.Services.Protocols;
@@ -18,8 +16,6 @@ namespace Stubs
 	{
 		const string Ns = "http://zenrilor.gov.hu/ns/eszig/ws/EszigEidServiceNoSaml/v1";
 
-		static readonly Dictionary<string, string> LoginIds = new Dictionary<string, string>();
-
 		// Mono's WCF client writes and reads the unwrapped body elements without their namespace,
 		// so they go without it here too.
 		[WebMethod, SoapDocumentMethod("", Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
@@ -28,10 +24,7 @@ namespace Stubs
 		{
 			if (string.IsNullOrEmpty(request.businessMessageHeader.initiator.userId))
 				return new getRidKeresResponse { errorMessages = new[] { new ErrorMessage() } };
-			string loginId = Guid.NewGuid().ToString("N");
-			lock (LoginIds)
-				LoginIds[request.getRidKeresHisVastagKliensRequestBusinessContent.his_nonce] = loginId;
-			return new getRidKeresResponse { getRidKeresResponseBusinessContent = new getRidKeresResponseBusinessContent { ridKeres = loginId } };
+			return new getRidKeresResponse { getRidKeresResponseBusinessContent = new getRidKeresResponseBusinessContent { ridKeres = Guid.NewGuid().ToString("N") } };
 		}
 	}
 }

@@ -59,7 +59,13 @@ namespace Stubs
 			lock (Leads)
 			{
 				if (string.IsNullOrEmpty(LEADOBJECT.LEADID))
-					LEADOBJECT.LEADID = "LEAD-" + (Leads.Count + 1);
+				{
+					// The first number from the count on that no stored lead has.
+					int number = Leads.Count + 1;
+					while (Leads.ContainsKey("LEAD-" + number))
+						number++;
+					LEADOBJECT.LEADID = "LEAD-" + number;
+				}
 				Leads[LEADOBJECT.LEADID] = LEADOBJECT;
 			}
 			return LEADOBJECT.LEADID;

@@ -1,6 +1,6 @@
 // Stand-in for the product catalogue and order service (part 008, WebService.WSProxyService):
-// answers each operation with its typed result, and keeps the orders that RendelesFeladas places by
-// order number; a second order under the same number is a SOAP fault. The library's result types
+// answers each operation with its typed result, and keeps the order numbers that RendelesFeladas
+// places; a second order under the same number is a SOAP fault. The library's result types
 // carry no fields, so that is all it can do.
 using System;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ namespace Stubs
 		const SoapBindingUse Literal = SoapBindingUse.Literal;
 		const SoapParameterStyle Wrapped = SoapParameterStyle.Wrapped;
 
-		static readonly Dictionary<string, RendelesTetel[]> Orders = new Dictionary<string, RendelesTetel[]>();
+		static readonly HashSet<string> OrderNumbers = new HashSet<string>();
 
 		[WebMethod, SoapDocumentMethod(Ns + "GetCikkek", RequestNamespace = Ns, ResponseNamespace = Ns, Use = Literal, ParameterStyle = Wrapped)]
 		public ListResultOfCikk GetCikkek(DateTime lastModification) { return new ListResultOfCikk(); }
@@ -60,12 +60,9 @@ namespace Stubs
 		[WebMethod, SoapDocumentMethod(Ns + "RendelesFeladas", RequestNamespace = Ns, ResponseNamespace = Ns, Use = Literal, ParameterStyle = Wrapped)]
 		public RendelesValasz RendelesFeladas(string rendelesSzam, short szallitasiMod, string szallitasMegjegyzes, string cimAzonosito, RendelesTetel[] tetelek)
 		{
-			lock (Orders)
-			{
-				if (rendelesSzam == null || Orders.ContainsKey(rendelesSzam))
+			lock (OrderNumbers)
+				if (rendelesSzam == null || !OrderNumbers.Add(rendelesSzam))
 					throw new SoapException("Order " + rendelesSzam + " was placed already", SoapException.ClientFaultCode);
-				Orders[rendelesSzam] = tetelek;
-			}
 			return new RendelesValasz();
 		}
 	}
