@@ -79,7 +79,10 @@ namespace BackEnd.Tests
 		public void Dispose()
 		{
 			if (terminator != null)
+			{
 				terminator.Kill();
+				terminator.WaitForExit();
+			}
 			process.Kill();
 			process.WaitForExit();
 		}

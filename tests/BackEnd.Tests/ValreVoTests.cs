@@ -91,10 +91,10 @@ namespace BackEnd.Tests
 		{
 			string owner = SetCustomer("V4-D", "DC-1", "Ede");
 			string other = SetCustomer("V4-D", "DC-2", "Feri");
-			string vehicle = service.CS_VEHICLE_SET(auth, new VEHICLEDATA_CS { CHASSISNUMBER = "V4-CHASSIS-1", CUSTOMERID = owner, MODEL = "Corolla" });
+			string vehicle = service.CS_VEHICLE_SET(auth, new VEHICLEDATA_CS { CHASSISNUMBER = "V4-CHASSIS-1", CUSTOMERID = owner, MODEL = "Model-A1" });
 			service.CS_VEHICLE_SET(auth, new VEHICLEDATA_CS { CHASSISNUMBER = "V4-CHASSIS-2", CUSTOMERID = other });
 
-			Assert.Equal("Corolla", service.CS_VEHICLE_GET(auth, vehicle).MODEL);
+			Assert.Equal("Model-A1", service.CS_VEHICLE_GET(auth, vehicle).MODEL);
 			Assert.Equal(owner, service.CS_VEHICLE_GET_CURRENT_CUSTOMER(auth, "V4-CHASSIS-1").CUSTOMERID);
 			string json = service.CS_VEHICLE_GET_CURRENT_CUSTOMER_JSON(auth, "V4-CHASSIS-2");
 			Assert.Contains("\"CUSTOMERID\":\"" + other + "\"", json);
@@ -113,7 +113,7 @@ namespace BackEnd.Tests
 			Assert.Equal(new[] { "Autumn", "Spring" }, service.CS_CAMPAIGN_GETLIST(auth, "V8-D").Select(c => c.CAMPAIGNNAME).OrderBy(n => n).ToArray());
 
 			string customer = SetCustomer("V8-D", "DC-1", "Gabi");
-			service.CS_VEHICLE_SET(auth, new VEHICLEDATA_CS { CHASSISNUMBER = "V8-CHASSIS", CUSTOMERID = customer, BRAND = "Lexus" });
+			service.CS_VEHICLE_SET(auth, new VEHICLEDATA_CS { CHASSISNUMBER = "V8-CHASSIS", CUSTOMERID = customer, BRAND = "Brand-B" });
 			service.CS_CAMPAIGN_SETLEAD(auth, "V8-D", customer, "V8-CHASSIS", new LEADINFOTARGET { CAMPAIGNCODE = "V8-SPRING", COMMENT = "first" });
 			service.CS_CAMPAIGN_SETLEAD(auth, "V8-D", customer, "V8-CHASSIS", new LEADINFOTARGET { CAMPAIGNCODE = "V8-SPRING", COMMENT = "second" });
 			service.CS_CAMPAIGN_SETLEAD(auth, "V8-D", customer, "V8-CHASSIS", new LEADINFOTARGET { CAMPAIGNCODE = "V8-AUTUMN", COMMENT = "other campaign" });
@@ -121,7 +121,7 @@ namespace BackEnd.Tests
 			LEADINFO[] leads = service.CS_CAMPAIGN_GETLEADS(auth, "V8-D", "V8-SPRING");
 			Assert.Equal(new[] { "first", "second" }, leads.Select(l => l.TARGET.COMMENT).ToArray());
 			Assert.All(leads, l => Assert.Equal("Gabi", l.CUSTOMER.NAMEFREEFORM));
-			Assert.All(leads, l => Assert.Equal("Lexus", l.VEHICLE.BRAND));
+			Assert.All(leads, l => Assert.Equal("Brand-B", l.VEHICLE.BRAND));
 		}
 
 		[Fact]
