@@ -69,9 +69,7 @@ namespace Zenrilor
 
             // Drops a design-time behaviour that tooling may add to the endpoint, identified by
             // its type's namespace.
-            var tmpBehavior = client.Endpoint.Behaviors.FirstOrDefault(i => i.GetType().Namespace.Contains("VisualStudio"));
-            if (tmpBehavior != null)
-                client.Endpoint.Behaviors.Remove(tmpBehavior);
+            Utilities.WsHelper.ClearHeader(client.Endpoint);
 
             var response = client.getRidKeresHisVastagKliens(req);
 

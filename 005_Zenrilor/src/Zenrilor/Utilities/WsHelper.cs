@@ -6,13 +6,14 @@ namespace Zenrilor.Utilities
     public static class WsHelper
     {
         /// <summary>
-        /// Removes the behaviours that design-time tooling adds to an endpoint (their type's
+        /// Removes the behaviour that design-time tooling adds to an endpoint (its type's
         /// namespace names VisualStudio), so that no debugger header goes out with the message.
         /// </summary>
         public static void ClearHeader(ServiceEndpoint endpoint)
         {
-            foreach (IEndpointBehavior behavior in endpoint.Behaviors.Where(b => b.GetType().Namespace.Contains("VisualStudio")).ToList())
-                endpoint.Behaviors.Remove(behavior);
+            var tmpBehavior = endpoint.Behaviors.FirstOrDefault(i => i.GetType().Namespace.Contains("VisualStudio"));
+            if (tmpBehavior != null)
+                endpoint.Behaviors.Remove(tmpBehavior);
         }
     }
 }
