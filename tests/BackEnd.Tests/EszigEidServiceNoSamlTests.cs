@@ -20,7 +20,7 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
-		public void Z2_EachSessionGetsItsOwnLoginId()
+		public void Z2_EachRequestGetsItsOwnLoginId()
 		{
 			string first = service.VastagKliensRequest("session-1", "user-42", "Test User", "C1", "O1");
 			string second = service.VastagKliensRequest("session-2", "user-42", "Test User", "C1", "O1");
