@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IdentityModel.Selectors;
 using System.Linq;
+using System.Security.Cryptography.X509Certificates;
+using System.Security.Cryptography.Xml;
+using System.Xml;
 using Zenrilor;
 using Zenrilor.Sts.Saml;
 using Xunit;
@@ -86,6 +90,38 @@ namespace BackEnd.Tests
 			Assert.False(valid(DateTime.Now.AddMinutes(-10), DateTime.Now.AddMinutes(-5)));
 			Assert.False(valid(DateTime.Now.AddMinutes(5), DateTime.Now.AddMinutes(10)));
 			Assert.False(new ZenrilorTokenItem().IsNotExpired);
+		}
+
+		// The assertion signed over its ID by the test certificate, as the STS signs it.
+		private static string Signed(string assertion)
+		{
+			X509Certificate2 certificate = TestCertificate.Load();
+			XmlDocument document = new XmlDocument { PreserveWhitespace = true };
+			document.LoadXml(assertion);
+			SignedXml signedXml = new SignedXml(document) { SigningKey = certificate.PrivateKey };
+			Reference reference = new Reference("#A-1");
+			reference.AddTransform(new XmlDsigEnvelopedSignatureTransform());
+			reference.AddTransform(new XmlDsigExcC14NTransform());
+			signedXml.AddReference(reference);
+			signedXml.SignedInfo.CanonicalizationMethod = SignedXml.XmlDsigExcC14NTransformUrl;
+			signedXml.KeyInfo.AddClause(new KeyInfoX509Data(certificate));
+			signedXml.ComputeSignature();
+			document.DocumentElement.InsertAfter(document.ImportNode(signedXml.GetXml(), true), document.DocumentElement.FirstChild);
+			return document.OuterXml;
+		}
+
+		[Fact]
+		public void OnlyAnAssertionThatATrustedCertificateSignedAuthenticates()
+		{
+			TestCertificate.Trust();
+			SecurityTokenResolver resolver;
+			SecurityTokenAuthenticator authenticator = new SamlClientCredentials(new SamlAssertion(ValidAssertion())).CreateSecurityTokenManager()
+				.CreateSecurityTokenAuthenticator(new SecurityTokenRequirement { TokenType = System.IdentityModel.Tokens.SecurityTokenTypes.Saml }, out resolver);
+			string signed = Signed(Assertion(DateTime.Now.AddHours(-1), DateTime.Now.AddHours(1), "", "user-42", AllAttributes));
+
+			Assert.Single(authenticator.ValidateToken(new SamlToken(signed)));
+			Assert.Throws<System.IdentityModel.Tokens.SecurityTokenValidationException>(() => authenticator.ValidateToken(new SamlToken(signed.Replace("user-42", "admin"))));
+			Assert.Throws<System.IdentityModel.Tokens.SecurityTokenValidationException>(() => authenticator.ValidateToken(new SamlToken(ValidAssertion())));
 		}
 	}
 }

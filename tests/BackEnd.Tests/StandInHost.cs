@@ -56,7 +56,7 @@ namespace BackEnd.Tests
 				if (terminator != null)
 					return;
 				string dir = TestCertificate.Folder;
-				Process.Start(new ProcessStartInfo("cert-sync", "--user \"" + TestCertificate.PemFile + "\"") { UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit();
+				TestCertificate.Trust();
 				File.WriteAllText(Path.Combine(dir, "stunnel.conf"), "foreground = yes\npid =\noutput = stunnel.log\n[eid]\naccept = 127.0.0.1:" + TlsPort
 					+ "\nconnect = 127.0.0.1:" + port + "\ncert = cert.pem\nkey = key.pem\nCAfile = cert.pem\nverifyPeer = yes\n");
 				terminator = Process.Start(new ProcessStartInfo("stunnel4", "stunnel.conf") { WorkingDirectory = dir, UseShellExecute = false });

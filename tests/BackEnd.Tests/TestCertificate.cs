@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
+using Xunit;
 
 namespace BackEnd.Tests
 {
@@ -24,6 +25,15 @@ namespace BackEnd.Tests
 		public static X509Certificate2 Load()
 		{
 			return new X509Certificate2(File.ReadAllBytes(Path.Combine(Folder, FileName)), Password);
+		}
+
+		private static readonly Lazy<bool> trusted = new Lazy<bool>(() =>
+			Process.Start(new ProcessStartInfo("cert-sync", "--user \"" + PemFile + "\"") { UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit(60000));
+
+		// Makes Mono trust the certificate: cert-sync copies it into the user's store, once a run.
+		public static void Trust()
+		{
+			Assert.True(trusted.Value);
 		}
 
 		private static string Make()

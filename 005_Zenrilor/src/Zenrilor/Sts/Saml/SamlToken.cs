@@ -31,6 +31,11 @@ namespace Zenrilor.Sts.Saml
             get { return samlAssertion.SamlAssertionElement; }
         }
 
+        public string SamlAssertionXml
+        {
+            get { return samlAssertion.Xml; }
+        }
+
         public override ReadOnlyCollection<SecurityKey> SecurityKeys { 
             get { return securityKeys; }
         }
