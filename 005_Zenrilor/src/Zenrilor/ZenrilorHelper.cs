@@ -15,11 +15,18 @@ namespace Zenrilor
         public string environment = "";
         public string privatekey = "";
         public string password = "";
+        // passwords of the STS technical users of the card, one-time password and mobile code logins
+        public string eszigstspassword = "";
+        public string otpstspassword = "";
+        public string motpstspassword = "";
         public ZenrilorConnection(NameValueCollection connectionInfo)
         {
             environment = connectionInfo.Get("environment");
             privatekey = connectionInfo.Get("privatekey");
             password = connectionInfo.Get("password");
+            eszigstspassword = connectionInfo.Get("eszigstspassword");
+            otpstspassword = connectionInfo.Get("otpstspassword");
+            motpstspassword = connectionInfo.Get("motpstspassword");
         }
     }
 

@@ -71,7 +71,7 @@ namespace Zenrilor.Sts
                 // The technical user goes in the message header. The person's login goes in the
                 // OnBehalfOf body.
                 stsProxy.ClientCredentials.UserName.UserName = "eszigststechuser";
-                stsProxy.ClientCredentials.UserName.Password = "1";
+                stsProxy.ClientCredentials.UserName.Password = zenrilorConn.eszigstspassword;
 
                 EszigWs.RequestSecurityTokenType rst = new EszigWs.RequestSecurityTokenType();
 
@@ -167,7 +167,7 @@ namespace Zenrilor.Sts
                 SetClientCredentialsCertificates(ref cred);
                 
                 stsProxy.ClientCredentials.UserName.UserName = "otpststechuser";
-                stsProxy.ClientCredentials.UserName.Password = "1";
+                stsProxy.ClientCredentials.UserName.Password = zenrilorConn.otpstspassword;
                 OtpWs.RequestSecurityTokenResponseCollectionType tokenResponseType = stsProxy.IssueTokenV13(rstType);
                 OtpWs.RequestSecurityTokenResponseType responseToken = tokenResponseType.RequestSecurityTokenResponse[0];
 
@@ -203,7 +203,7 @@ namespace Zenrilor.Sts
                 SetClientCredentialsCertificates(ref cred);
                 
                 stsProxy.ClientCredentials.UserName.UserName = "motpststechuser";
-                stsProxy.ClientCredentials.UserName.Password = "1";
+                stsProxy.ClientCredentials.UserName.Password = zenrilorConn.motpstspassword;
                 // Only the first response is read.
                 MotpWs.RequestSecurityTokenResponseCollectionType tokenResponseType = stsProxy.IssueTokenV13(rstType);
                 MotpWs.RequestSecurityTokenResponseType responseToken = tokenResponseType.RequestSecurityTokenResponse[0];
