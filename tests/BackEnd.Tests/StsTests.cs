@@ -96,6 +96,20 @@ namespace BackEnd.Tests
 			Assert.Equal("http://xmlns.oracle.com/sts/schema/sts-11g.xsd/SecurityTokenService/IssueTokenV13Response", message.Headers.Action);
 		}
 
+		[Fact]
+		public void TheX509EncoderWritesTheWholeEnvelopeToAStream()
+		{
+			MessageEncoder encoder = new X509MessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8).CreateMessageEncoderFactory().Encoder;
+			MemoryStream stream = new MemoryStream();
+
+			encoder.WriteMessage(Message.CreateMessage(MessageVersion.Soap12, "urn:action", "body"), stream);
+
+			XmlDocument written = new XmlDocument();
+			written.Load(new MemoryStream(stream.ToArray()));
+			Assert.Equal("Envelope", written.DocumentElement.LocalName);
+			Assert.Equal("body", written.GetElementsByTagName("Body", "http://www.w3.org/2003/05/soap-envelope")[0].InnerText);
+		}
+
 		// A SOAP 1.2 envelope whose body is encrypted (AES-128) under a key encrypted for the certificate (RSA-OAEP).
 		private static string EncryptedResponse(System.Security.Cryptography.X509Certificates.X509Certificate2 certificate, string bodyXml)
 		{

@@ -132,7 +132,7 @@ namespace Zenrilor.Sts.X509
             settings.Encoding = factory.Encoding;
             XmlWriter writer = XmlTextWriter.Create(stream, settings);
             XmlDictionaryWriter dictionaryWriter = XmlDictionaryWriter.CreateDictionaryWriter(writer);
-            message.WriteBodyContents(dictionaryWriter);
+            message.WriteMessage(dictionaryWriter);
 
             dictionaryWriter.Close();
             writer.Close();
