@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Specialized;
+using System.IO;
+using System.Reflection;
 using Zenrilor.EGyse;
 using Zenrilor.Sts;
 using Xunit;
@@ -100,6 +102,17 @@ namespace BackEnd.Tests
 			StopsAtTheChannel(() => tor.GetTorzs(session, "E-1", 1, 10, ref total, ref result));
 			StopsAtTheChannel(() => tor.DownloadTorzs(session, "torzs.xml", "E-1", 3, 1, 10, ref total));
 			StopsAtTheChannel(() => tor.DownloadNyilvantartas(session, "nyilvantartas.xml", "E-1", "EE-1", DateTime.Today.AddDays(-1), null, 1, 10, ref total));
+		}
+
+		// The download's last step, which the registry calls reach once their channel opens.
+		[Fact]
+		public void ACorruptDownloadLeavesItsFileClosed()
+		{
+			string path = Path.Combine(TestCertificate.Folder, "corrupt.xml");
+			MethodInfo unzipAndWriteFile = typeof(Zenrilor.Tor.Tor).GetMethod("unzipAndWriteFile", BindingFlags.NonPublic | BindingFlags.Instance);
+
+			Assert.Throws<TargetInvocationException>(() => unzipAndWriteFile.Invoke(new Zenrilor.Tor.Tor(connection), new object[] { new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, path }));
+			File.Open(path, FileMode.Create).Close();
 		}
 
 		[Fact]

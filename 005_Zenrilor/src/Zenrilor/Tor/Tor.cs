@@ -323,26 +323,24 @@ namespace Zenrilor.Tor
         {
             try
             {
-                MemoryStream ms = new MemoryStream(zippedData);
-                // leaveOpen true, so the memory stream is closed separately below.
-                GZipStream unZipped = new GZipStream(ms, CompressionMode.Decompress, true);
-
+                // The using blocks close the streams and the file on a failed decompression too.
+                using (MemoryStream ms = new MemoryStream(zippedData))
+                // leaveOpen true, so the memory stream is closed by its own using block.
+                using (GZipStream unZipped = new GZipStream(ms, CompressionMode.Decompress, true))
                 // FileMode.Create overwrites any existing file.
-                BinaryWriter writer = new BinaryWriter(File.Open(path, FileMode.Create)); 
-                byte[] buffer = new byte[4096];
-                while (true)
+                using (BinaryWriter writer = new BinaryWriter(File.Open(path, FileMode.Create)))
                 {
-                    int readed = unZipped.Read(buffer, 0, buffer.Length);
-                    if (readed <= 0)
+                    byte[] buffer = new byte[4096];
+                    while (true)
                     {
-                        break;
+                        int readed = unZipped.Read(buffer, 0, buffer.Length);
+                        if (readed <= 0)
+                        {
+                            break;
+                        }
+                        writer.Write(buffer, 0, readed);
                     }
-                    writer.Write(buffer, 0, readed);
                 }
-
-                unZipped.Close();
-                ms.Close();
-                writer.Close();
             }
             catch (Exception e)
             {
