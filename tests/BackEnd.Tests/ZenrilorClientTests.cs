@@ -50,7 +50,7 @@ namespace BackEnd.Tests
 		}
 
 		[Fact]
-		public void CorePrescriptionErrorsThrowForALoneMessageOrForErrors()
+		public void CorePrescriptionErrorsThrowOnlyForErrorsAndALoneErrorAsItIs()
 		{
 			Func<string, Core.Severity, Core.ErrorMessage> message = (code, severity) => new Core.ErrorMessage { code = code, message = "text " + code, severity = severity, timeStamp = First };
 			ErrorReader reader = new ErrorReader();
@@ -58,30 +58,33 @@ namespace BackEnd.Tests
 			ZenrilorException among = Thrown(() => reader.Read(new[] { message("W1", Core.Severity.WARN), message("E1", Core.Severity.ERROR) }));
 			Assert.Equal("W1", among.Data["Code"]);
 			Assert.StartsWith("E1 - text E1: ", among.Message);
-			Assert.Equal("text W1", Thrown(() => reader.Read(new[] { message("W1", Core.Severity.WARN) })).Message);
+			Assert.Equal("text E1", Thrown(() => reader.Read(new[] { message("E1", Core.Severity.ERROR) })).Message);
+			reader.Read(new[] { message("W1", Core.Severity.WARN) });
 			Assert.Contains("E2 - text E2", Thrown(() => reader.Read(new[] { message("E1", Core.Severity.ERROR), message("E2", Core.Severity.ERROR) })).Message);
 			reader.Read(new[] { message("W1", Core.Severity.WARN), message("W2", Core.Severity.INFO) });
 		}
 
 		[Fact]
-		public void BcpErrorsThrowForALoneMessageOrForErrors()
+		public void BcpErrorsThrowOnlyForErrorsAndALoneErrorAsItIs()
 		{
 			Func<string, Bcp.Severity, Bcp.ErrorMessage> message = (code, severity) => new Bcp.ErrorMessage { code = code, message = "text " + code, severity = severity, timeStamp = First };
 			ErrorReader reader = new ErrorReader();
 
 			Assert.StartsWith("E1 - text E1: ", Thrown(() => reader.Read(new[] { message("W1", Bcp.Severity.WARN), message("E1", Bcp.Severity.ERROR) })).Message);
-			Assert.Equal("text W1", Thrown(() => reader.Read(new[] { message("W1", Bcp.Severity.WARN) })).Message);
+			Assert.Equal("text E1", Thrown(() => reader.Read(new[] { message("E1", Bcp.Severity.ERROR) })).Message);
+			reader.Read(new[] { message("W1", Bcp.Severity.WARN) });
 			Assert.Contains("E2 - text E2", Thrown(() => reader.Read(new[] { message("E1", Bcp.Severity.ERROR), message("E2", Bcp.Severity.ERROR) })).Message);
 		}
 
 		[Fact]
-		public void SpErrorsThrowForALoneMessageOrForErrors()
+		public void SpErrorsThrowOnlyForErrorsAndALoneErrorAsItIs()
 		{
 			Func<string, Sp.Severity, Sp.ErrorMessage> message = (code, severity) => new Sp.ErrorMessage { code = code, message = "text " + code, severity = severity, timeStamp = First };
 			ErrorReader reader = new ErrorReader();
 
 			Assert.StartsWith("E1 - text E1: ", Thrown(() => reader.Read(new[] { message("W1", Sp.Severity.WARN), message("E1", Sp.Severity.ERROR) })).Message);
-			Assert.Equal("text W1", Thrown(() => reader.Read(new[] { message("W1", Sp.Severity.WARN) })).Message);
+			Assert.Equal("text E1", Thrown(() => reader.Read(new[] { message("E1", Sp.Severity.ERROR) })).Message);
+			reader.Read(new[] { message("W1", Sp.Severity.WARN) });
 			Assert.Contains("E2 - text E2", Thrown(() => reader.Read(new[] { message("E1", Sp.Severity.ERROR), message("E2", Sp.Severity.ERROR) })).Message);
 		}
 	}

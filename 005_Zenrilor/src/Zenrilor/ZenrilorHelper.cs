@@ -227,8 +227,8 @@ namespace Zenrilor
         }
 
         /// <summary>
-        /// Unlike the overload above, a single message is used as is regardless of its severity, so
-        /// a lone warning also throws.
+        /// Unlike the overload above, a lone error message is used as is; warnings alone return
+        /// silently here too.
         /// </summary>
         protected void GetError(MainProxy.Zenrilor.Egyse.Ws.ErrorMessage[] errorMessages)
         {
@@ -237,7 +237,7 @@ namespace Zenrilor
                 string eMessage = "";
                 string eCode = errorMessages[0].code;
                 DateTime eTimeStamp = errorMessages[0].timeStamp;
-                if (errorMessages.Length == 1)
+                if (errorMessages.Length == 1 && errorMessages[0].severity == MainProxy.Zenrilor.Egyse.Ws.Severity.ERROR)
                     eMessage = errorMessages[0].message;
                 else
                     foreach (MainProxy.Zenrilor.Egyse.Ws.ErrorMessage item in errorMessages)
@@ -264,7 +264,7 @@ namespace Zenrilor
                 string eMessage = "";
                 string eCode = errorMessages[0].code;
                 DateTime eTimeStamp = errorMessages[0].timeStamp;
-                if (errorMessages.Length == 1)
+                if (errorMessages.Length == 1 && errorMessages[0].severity == MainProxy.Zenrilor.Egyse.BCP.Severity.ERROR)
                     eMessage = errorMessages[0].message;
                 else
                     foreach (MainProxy.Zenrilor.Egyse.BCP.ErrorMessage item in errorMessages)
@@ -291,7 +291,7 @@ namespace Zenrilor
                 string eMessage = "";
                 string eCode = errorMessages[0].code;
                 DateTime eTimeStamp = errorMessages[0].timeStamp;
-                if (errorMessages.Length == 1)
+                if (errorMessages.Length == 1 && errorMessages[0].severity == MainProxy.Zenrilor.Egyse.SP.Severity.ERROR)
                     eMessage = errorMessages[0].message;
                 else
                     foreach (MainProxy.Zenrilor.Egyse.SP.ErrorMessage item in errorMessages)
