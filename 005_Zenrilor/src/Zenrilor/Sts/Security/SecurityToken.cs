@@ -6,8 +6,8 @@ namespace Zenrilor.Sts.Security {
         /// </summary>
         public const string S11NamespaceUrl = "http://schemas.xmlsoap.org/soap/envelope/";
         public const string S12NamespaceUrl = "http://www.w3.org/2003/05/soap-envelope";
-        public const string WsseNamespaceUrl = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wsswssecurity-secext-1.0.xsd";
-        public const string WsuNamespaceUrl = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wsswssecurity-utility-1.0.xsd";
+        public const string WsseNamespaceUrl = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
+        public const string WsuNamespaceUrl = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
         public const string XencNamespaceUrl = "http://www.w3.org/2001/04/xmlenc#";
         public const string WstNamesapceUrl = "http://docs.oasis-open.org/ws-sx/ws-trust/200512";
         /// <summary>
