@@ -36,7 +36,7 @@ namespace WebService {
         public event getAttachmentsCompletedEventHandler getAttachmentsCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("AttachmentService#uploadAttachment", RequestNamespace="http://www.e-szamla.hu/e-szamla/1.0", ResponseNamespace="http://www.e-szamla.hu/e-szamla/1.0", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        public void uploadAttachment(string sessionid, string partner, string type, string format, string number, [System.Xml.Serialization.XmlElementAttribute("invoice-number")] string invoicenumber, [System.Xml.Serialization.XmlElementAttribute(DataType="date")] System.DateTime expire, [System.Xml.Serialization.XmlIgnoreAttribute()] [System.Xml.Serialization.XmlElementAttribute(DataType="date")] bool expireSpecified, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] content) {
+        public void uploadAttachment(string sessionid, string partner, string type, string format, string number, [System.Xml.Serialization.XmlElementAttribute("invoice-number")] string invoicenumber, [System.Xml.Serialization.XmlElementAttribute(DataType="date")] System.DateTime expire, [System.Xml.Serialization.XmlIgnoreAttribute()] bool expireSpecified, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] content) {
             object[] results = this.Invoke("uploadAttachment", new object[] {
                         sessionid,
                         partner,
