@@ -18,7 +18,7 @@ namespace BackEnd.Tests
 	{
 		public static readonly string Root = FindRoot();
 
-		// The port of the shipped HTTPS client endpoints (005_Zenrilor/ZenrilorClient.config).
+		// The port of the shipped HTTPS client endpoints (src/Zenrilor/ZenrilorClient.config).
 		public const int TlsPort = 44301;
 
 		private readonly Process process;
