@@ -23,12 +23,10 @@ namespace Zenrilor.EGyse
         {
             get
             {
-                EndpointAddress endpointAddress;
                 using (EGYSECoreServicePortClient proxy = new EGYSECoreServicePortClient())
                 {
-                    endpointAddress = proxy.Endpoint.Address;
+                    return proxy.Endpoint.Address;
                 }
-                return endpointAddress;
             }
         }
 
@@ -36,12 +34,10 @@ namespace Zenrilor.EGyse
         {
             get
             {
-                EndpointAddress endpointAddress;
                 using (EGYSEBCPServicePortClient proxy = new EGYSEBCPServicePortClient())
                 {
-                    endpointAddress = proxy.Endpoint.Address;
+                    return proxy.Endpoint.Address;
                 }
-                return endpointAddress;
             }
         }
 
@@ -49,12 +45,10 @@ namespace Zenrilor.EGyse
         {
             get
             {
-                EndpointAddress endpointAddress;
                 using (EGYSESPServicePortClient proxy = new EGYSESPServicePortClient())
                 {
-                    endpointAddress = proxy.Endpoint.Address;
+                    return proxy.Endpoint.Address;
                 }
-                return endpointAddress;
             }
         }
 

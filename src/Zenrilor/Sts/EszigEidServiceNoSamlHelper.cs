@@ -15,12 +15,10 @@ namespace Zenrilor.Sts
         {
             get
             {
-                EndpointAddress endpointAddress;
                 using (EszigEidServiceNoSamlClient proxy = new EszigEidServiceNoSamlClient())
                 {
-                    endpointAddress = proxy.Endpoint.Address;
+                    return proxy.Endpoint.Address;
                 }
-                return endpointAddress;
             }
         }
 

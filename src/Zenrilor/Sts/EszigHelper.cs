@@ -17,12 +17,10 @@ namespace Zenrilor.Sts
         {
             get
             {
-                EndpointAddress endpointAddress;
                 using (SecurityTokenServiceClient proxy = new SecurityTokenServiceClient())
                 {
-                    endpointAddress = proxy.Endpoint.Address;
+                    return proxy.Endpoint.Address;
                 }
-                return endpointAddress;
             }
         }
     }

@@ -20,14 +20,12 @@ namespace Zenrilor.Sts
         {
             get
             {
-                EndpointAddress endpointAddress;
                 using (SecurityTokenServiceClient proxy = new SecurityTokenServiceClient())
                 {
                     // Keeps the configured URI but replaces the expected service identity with
                     // this fixed DNS identity.
-                    endpointAddress = new EndpointAddress(proxy.Endpoint.Address.Uri, EndpointIdentity.CreateDnsIdentity("d-owsm"));
+                    return new EndpointAddress(proxy.Endpoint.Address.Uri, EndpointIdentity.CreateDnsIdentity("d-owsm"));
                 }
-                return endpointAddress;
             }
         }
 
