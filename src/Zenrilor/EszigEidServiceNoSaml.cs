@@ -19,7 +19,6 @@ namespace Zenrilor
         /// </summary>
         public string VastagKliensRequest(string sessionId, string zenrilorUser, string userName, string clientUserId, string organizationId)
         {
-            var his_nonce = sessionId;
             var client = new EszigEidServiceNoSamlClient(EszigEidServiceNoSamlHelper.CreateBinding(), EszigEidServiceNoSamlHelper.Endpoint);
             SetTls12();
             ChangeUrlByEnvironment(client.Endpoint);
@@ -44,15 +43,13 @@ namespace Zenrilor
                 }
             };
 
-            var date = DateTime.Now;
-
             var businessContent = new getRidKeresHisVastagKliensRequestBusinessContent
             {
-                his_nonce = his_nonce,
+                his_nonce = sessionId,
                 eszigSession = new eszigSession
                 {
                     process = process.BEJELENTKEZES_HIS_WEBES,
-                    date = date.ToUniversalTime(),
+                    date = DateTime.Now.ToUniversalTime(),
                     uid = sessionId,
                     username = zenrilorUser
                 }

@@ -1,3 +1,4 @@
+using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -76,7 +77,7 @@ namespace Zenrilor.EGyse
                           {
                               TransferMode = TransferMode.Buffered,
                               RequireClientCertificate = true,
-                              MaxReceivedMessageSize = 2147483647
+                              MaxReceivedMessageSize = Int32.MaxValue
                           };
 
             bbe.Elements.Clear();

@@ -73,8 +73,7 @@ namespace Zenrilor.Sts
 
             #endregion token type
 
-            var retVal = new[] { requestType, xmlOnBehalfOf, tokenType };
-            return retVal;
+            return new[] { requestType, xmlOnBehalfOf, tokenType };
         }        
     }
 }

@@ -50,8 +50,6 @@ namespace Zenrilor.Sts
         /// </summary>
         public ZenrilorTokenItem GetSamlWithEszig(string zenrilorUser, string token, string uid)
         {
-            string nonce;
-            nonce = uid;
             DateTime logDate = DateTime.Now;
             EszigWs.SecurityTokenServiceClient stsProxy = new EszigWs.SecurityTokenServiceClient(StsHelper.CreateBindingForUsernameToken(), StsEszigHelper.Endpoint);
             // SetTls12 runs before any call, so the TLS version is set before the connection
@@ -83,7 +81,7 @@ namespace Zenrilor.Sts
                 rst.AnyAttr[0].Value = "http://docs.oasis-open.org/ws-sx/ws-trust/200512";
 
                 
-                rst.Any = StsEszigHelper.CreateRequestSecurityTokenType(zenrilorUser, token, nonce, logDate);
+                rst.Any = StsEszigHelper.CreateRequestSecurityTokenType(zenrilorUser, token, uid, logDate);
                 rst.Any[0] = doc.CreateElement("RequestType", "http://docs.oasis-open.org/ws-sx/ws-trust/200512");
                 rst.Any[0].InnerText = "http://docs.oasis-open.org/ws-sx/ws-trust/200512/Issue";
 
@@ -93,7 +91,7 @@ namespace Zenrilor.Sts
                 // wraps that exception.
                 EszigWs.RequestSecurityTokenResponseType responseToken = tokenResponseType.RequestSecurityTokenResponse[0];
 
-                var newToken = new ZenrilorTokenItem
+                return new ZenrilorTokenItem
                 {
                     Created = logDate,
                     ZenrilorTokenType = ZenrilorTokenTypes.Eszig,
@@ -101,8 +99,6 @@ namespace Zenrilor.Sts
                     HisUserId = uid,
                     SamlAssertion = new SamlAssertion(this.GetSamlAssertion(responseToken.Any))
                 };
-
-                return newToken;
             }
             catch (Exception ex)
             {

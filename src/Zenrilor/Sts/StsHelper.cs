@@ -42,8 +42,7 @@ namespace Zenrilor.Sts
 
             #endregion token type
 
-            var retVal = new[] { requestType, tokenType };
-            return retVal;
+            return new[] { requestType, tokenType };
         }
 
         /// <summary>
@@ -97,7 +96,7 @@ namespace Zenrilor.Sts
             {
                 TransferMode = TransferMode.Buffered,
                 RequireClientCertificate = true,
-                MaxReceivedMessageSize = 2147483647
+                MaxReceivedMessageSize = Int32.MaxValue
             };
 
             bbe.Elements.Clear();

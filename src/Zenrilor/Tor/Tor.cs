@@ -56,7 +56,7 @@ namespace Zenrilor.Tor
             {
                 TransferMode = TransferMode.Buffered,
                 RequireClientCertificate = true,
-                MaxReceivedMessageSize = 2147483647L
+                MaxReceivedMessageSize = Int32.MaxValue
             };
 
             // Element order is required by WCF: security, then encoding, then transport last.
@@ -367,7 +367,7 @@ namespace Zenrilor.Tor
         /// </summary>
         private ZENRILORMessageHeader CreateBusinessMessageHeader(NameValueCollection sessionData, SamlAssertion samlAssertion)
         {
-            var messageHeader = new ZENRILORMessageHeader
+            return new ZENRILORMessageHeader
             {
                 initiator = new MessageInitiator
                 {
@@ -389,7 +389,6 @@ namespace Zenrilor.Tor
                     userName = samlAssertion.AttributeStatement.DisplayName                    
                 }
             };
-            return messageHeader;
         }
 
 

@@ -122,8 +122,7 @@ namespace Zenrilor.Sts.X509
             byte[] totalBytes = bufferManager.TakeBuffer(size);
             Array.Copy(messageBytes, 0, totalBytes, messageOffset, totalLength);
 
-            ArraySegment<byte> byteArray = new ArraySegment<byte>(totalBytes, messageOffset, totalLength);
-            return byteArray;
+            return new ArraySegment<byte>(totalBytes, messageOffset, totalLength);
         }
 
         public override void WriteMessage(Message message, Stream stream)
