@@ -312,7 +312,6 @@ namespace Zenrilor.EGyse
             EGYSECoreServicePortClient service = new EGYSECoreServicePortClient(GyseHelper.CreateBindingForSaml(samlAssertion.Issuer), GyseHelper.EndpointCore);
             prescriptionSearchByIdRequest request = new prescriptionSearchByIdRequest();
             request.businessMessageHeader = createBusinessMessageHeader(sessionData, samlAssertion, "PrescriptionSearchById");
-            XmlDocument doc = new XmlDocument();
             // An idType other than "neakId" or "prescriptionId" throws in
             // createPrescriptionIdentity before any network call is made.
             request.businessMessageContent = new prescriptionSearchByIdRequestBusinessMessageContent
@@ -361,7 +360,6 @@ namespace Zenrilor.EGyse
             EGYSECoreServicePortClient service = new EGYSECoreServicePortClient(GyseHelper.CreateBindingForSaml(samlAssertion.Issuer), GyseHelper.EndpointCore);
             prescriptionExtendedSearchByIdRequest request = new prescriptionExtendedSearchByIdRequest();
             request.businessMessageHeader = createBusinessMessageHeader(sessionData, samlAssertion, "PrescriptionExtendedSearchById");
-            XmlDocument doc = new XmlDocument();
             // The extended search also stamps submitTimestamp, which the plain search by id does
             // not.
             request.businessMessageContent = new prescriptionExtendedSearchByIdRequestBusinessMessageContent
@@ -423,16 +421,13 @@ namespace Zenrilor.EGyse
             };
             Prepare(ref service, samlAssertion);
             MainProxy.Zenrilor.Egyse.Ws.prescriptionCreateResponse response = service.prescriptionCreate(request);
-            using (StringWriter sWriter = new StringWriter())
+            // The generated prescription id is copied out only when content came back. The
+            // nested identity must be present, or a NullReferenceException follows.
+            if (response.businessMessageContent != null)
             {
-                // The generated prescription id is copied out only when content came back. The
-                // nested identity must be present, or a NullReferenceException follows.
-                if (response.businessMessageContent != null)
-                {
-                    // prescriptionId is changed only on success. A caller that reuses the variable
-                    // should clear it first.
-                    prescriptionId = response.businessMessageContent.prescriptionIdentity.prescriptionId.ToString();
-                }
+                // prescriptionId is changed only on success. A caller that reuses the variable
+                // should clear it first.
+                prescriptionId = response.businessMessageContent.prescriptionIdentity.prescriptionId.ToString();
             }
             if (response.errorMessages != null && response.errorMessages.errorMessage != null) GetError(response.errorMessages.errorMessage);
             return response.status.ToString();
@@ -661,14 +656,11 @@ namespace Zenrilor.EGyse
             };
             Prepare(ref service, samlAssertion);
             MainProxy.Zenrilor.Egyse.Ws.dispenseInsertResponse response = service.dispenseInsert(request);
-            using (StringWriter sWriter = new StringWriter())
+            // The ZENRILOR-generated dispense id is returned only through dispenseId, and only
+            // when content is present.
+            if (response.businessMessageContent != null)
             {
-                // The ZENRILOR-generated dispense id is returned only through dispenseId, and only
-                // when content is present.
-                if (response.businessMessageContent != null)
-                {
-                    dispenseId = response.businessMessageContent.dispenseIdentity.dispenseId.ToString();
-                }
+                dispenseId = response.businessMessageContent.dispenseIdentity.dispenseId.ToString();
             }
             if (response.errorMessages != null && response.errorMessages.errorMessage != null) GetError(response.errorMessages.errorMessage);
             return response.status.ToString();
@@ -874,12 +866,9 @@ namespace Zenrilor.EGyse
             };
             Prepare(ref service, samlAssertion);
             MainProxy.Zenrilor.Egyse.BCP.dispenseInsertBCPResponse response = service.dispenseInsertBCP(request);
-            using (StringWriter sWriter = new StringWriter())
+            if (response.businessMessageContent != null)
             {
-                if (response.businessMessageContent != null)
-                {
-                    dispenseId = response.businessMessageContent.dispenseIdentity.dispenseId.ToString();
-                }
+                dispenseId = response.businessMessageContent.dispenseIdentity.dispenseId.ToString();
             }
             if (response.errorMessages != null && response.errorMessages.errorMessage != null) GetError(response.errorMessages.errorMessage);
             return response.status.ToString();
@@ -1198,7 +1187,6 @@ namespace Zenrilor.EGyse
             EGYSESPServicePortClient service = new EGYSESPServicePortClient(GyseHelper.CreateBindingForSaml(samlAssertion.Issuer), GyseHelper.EndpointSP);
             prescriptionSearchByIdSPRequest request = new prescriptionSearchByIdSPRequest();
             request.businessMessageHeader = createBusinessMessageHeaderSP(sessionData, samlAssertion, "PrescriptionSearchByIdSP");
-            XmlDocument doc = new XmlDocument();
             request.businessMessageContent = new prescriptionSearchByIdSPRequestBusinessMessageContent
             {
                 prescriptionIdentity = createPrescriptionIdentitySP(idType, id)
@@ -1261,14 +1249,11 @@ namespace Zenrilor.EGyse
             };
             Prepare(ref service, samlAssertion);
             MainProxy.Zenrilor.Egyse.SP.dispenseInsertSPResponse response = service.dispenseInsertSP(request);
-            using (StringWriter sWriter = new StringWriter())
+            // The nested dispense identity must be present, or a NullReferenceException
+            // follows.
+            if (response.businessMessageContent != null)
             {
-                // The nested dispense identity must be present, or a NullReferenceException
-                // follows.
-                if (response.businessMessageContent != null)
-                {
-                    dispenseId = response.businessMessageContent.dispenseIdentity.dispenseId.ToString();
-                }
+                dispenseId = response.businessMessageContent.dispenseIdentity.dispenseId.ToString();
             }
             if (response.errorMessages != null && response.errorMessages.errorMessage != null) GetError(response.errorMessages.errorMessage);
             return response.status.ToString();

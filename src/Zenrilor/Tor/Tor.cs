@@ -84,7 +84,6 @@ namespace Zenrilor.Tor
             SetTls12();
             totalRow = 0;
           
-            XmlSerializer serializer;
             string samlData = sessionData.Get("saml");
             SamlAssertion samlAssertion = new SamlAssertion(samlData);
             TorWSClient client = new TorWSClient(TorHelper.CreateBindingForSaml(samlAssertion.Issuer), TorHelper.Endpoint);
@@ -111,20 +110,15 @@ namespace Zenrilor.Tor
             {
                 int.TryParse(resp.queryMessageContent.totalRowCount, out totalRow);
             }
-            using (StringWriter writer = new StringWriter())
+
+            if (resp.businessMessageContent != null)
             {
+                byte[] gunzippedBytes = Compress.UnZip(resp.businessMessageContent.torzs);
+                // The decompressed XML declares its own encoding, so it is detected rather
+                // than assumed UTF-8.
+                System.Text.Encoding encoding = getXmlEncoding(ref gunzippedBytes);
+                result = encoding.GetString(gunzippedBytes);
 
-                if (resp.businessMessageContent != null)
-                {
-                    // The serializer is created but never used.
-                    serializer = new XmlSerializer(resp.businessMessageContent.GetType());
-                    byte[] gunzippedBytes = Compress.UnZip(resp.businessMessageContent.torzs);
-                    // The decompressed XML declares its own encoding, so it is detected rather
-                    // than assumed UTF-8.
-                    System.Text.Encoding encoding = getXmlEncoding(ref gunzippedBytes);
-                    result = encoding.GetString(gunzippedBytes);
-
-                }
             }
 
             // Errors are checked only after the content is decoded, so a decode failure hides the
