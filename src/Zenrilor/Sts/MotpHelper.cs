@@ -48,7 +48,7 @@ namespace Zenrilor.Sts
             XmlElement xmlOnBehalfOf = xmlDocument.CreateElement("OnBehalfOf", "http://docs.oasis-open.org/ws-sx/ws-trust/200512");
 
             // UsernameMOTP holds Username, Password and MOTP in that order.
-            XmlNode motpAuthential = xmlDocument.CreateNode(XmlNodeType.Element, MotpPrefix, "UsernameMOTP", MotpNamespaceUrl);
+            XmlNode motpCredentials = xmlDocument.CreateNode(XmlNodeType.Element, MotpPrefix, "UsernameMOTP", MotpNamespaceUrl);
 
             XmlNode motpUsername = xmlDocument.CreateNode(XmlNodeType.Element, MotpPrefix, "Username", MotpNamespaceUrl);
             motpUsername.InnerText = username;
@@ -60,11 +60,11 @@ namespace Zenrilor.Sts
             XmlNode motpOTP = xmlDocument.CreateNode(XmlNodeType.Element, MotpPrefix, "MOTP", MotpNamespaceUrl);
             motpOTP.InnerText = otp;
 
-            motpAuthential.AppendChild(motpUsername);
-            motpAuthential.AppendChild(motpPassword);
-            motpAuthential.AppendChild(motpOTP);
+            motpCredentials.AppendChild(motpUsername);
+            motpCredentials.AppendChild(motpPassword);
+            motpCredentials.AppendChild(motpOTP);
 
-            xmlOnBehalfOf.AppendChild(motpAuthential);
+            xmlOnBehalfOf.AppendChild(motpCredentials);
 
             #endregion OnBehalfOf
 

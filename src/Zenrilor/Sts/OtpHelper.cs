@@ -46,7 +46,7 @@ namespace Zenrilor.Sts
             XmlElement xmlOnBehalfOf = xmlDocument.CreateElement("OnBehalfOf", "http://docs.oasis-open.org/ws-sx/ws-trust/200512");
 
             // Child order is Username, Password, OTP.
-            XmlNode otpAuthential = xmlDocument.CreateNode(XmlNodeType.Element, OtpPrefix, "UsernameOTP", OtpNamespaceUrl);
+            XmlNode otpCredentials = xmlDocument.CreateNode(XmlNodeType.Element, OtpPrefix, "UsernameOTP", OtpNamespaceUrl);
             
             XmlNode otpUsername = xmlDocument.CreateNode(XmlNodeType.Element, OtpPrefix, "Username", OtpNamespaceUrl);
             otpUsername.InnerText = username;
@@ -58,11 +58,11 @@ namespace Zenrilor.Sts
             XmlNode otpOTP = xmlDocument.CreateNode(XmlNodeType.Element, OtpPrefix, "OTP", OtpNamespaceUrl);
             otpOTP.InnerText = otp;
 
-            otpAuthential.AppendChild(otpUsername);
-            otpAuthential.AppendChild(otpPassword);
-            otpAuthential.AppendChild(otpOTP);
+            otpCredentials.AppendChild(otpUsername);
+            otpCredentials.AppendChild(otpPassword);
+            otpCredentials.AppendChild(otpOTP);
 
-            xmlOnBehalfOf.AppendChild(otpAuthential);
+            xmlOnBehalfOf.AppendChild(otpCredentials);
 
             #endregion OnBehalfOf
 

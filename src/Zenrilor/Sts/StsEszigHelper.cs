@@ -42,16 +42,16 @@ namespace Zenrilor.Sts
             XmlNode Username = xmlDocument.CreateElement(StsEszigPrefix, "Username", StsEszigNamespaceUrl);
             Username.InnerText = username;
 
-            XmlNode RIDToken2 = xmlDocument.CreateElement(StsEszigPrefix, "RIDToken", StsEszigNamespaceUrl);
-            RIDToken2.InnerText = RIDToken;
+            XmlNode ridToken = xmlDocument.CreateElement(StsEszigPrefix, "RIDToken", StsEszigNamespaceUrl);
+            ridToken.InnerText = RIDToken;
 
             XmlNode eszigSession = xmlDocument.CreateElement(StsEszigPrefix, "eszigSession", StsEszigNamespaceUrl);
             XmlNode process = xmlDocument.CreateElement(StsEszigPrefix, "process", StsEszigNamespaceUrl);
             // The fixed process code is sent as it stands in every request.
             process.InnerText = "BEJELENTKEZES_HIS_VASTAG";
-            XmlNode username2 = xmlDocument.CreateElement(StsEszigPrefix, "username", StsEszigNamespaceUrl);
+            XmlNode sessionUsername = xmlDocument.CreateElement(StsEszigPrefix, "username", StsEszigNamespaceUrl);
             // The username appears twice, once in UsernameRID and once in eszigSession.
-            username2.InnerText = username;
+            sessionUsername.InnerText = username;
             XmlNode date = xmlDocument.CreateElement(StsEszigPrefix, "date", StsEszigNamespaceUrl);
             // The "o" round-trip format keeps fractional seconds and the offset when the value has
             // Local kind.
@@ -60,12 +60,12 @@ namespace Zenrilor.Sts
             // The nonce goes into uid. The caller passes the HIS user id here.
             uid.InnerText = nonce;
             eszigSession.AppendChild(process);
-            eszigSession.AppendChild(username2);
+            eszigSession.AppendChild(sessionUsername);
             eszigSession.AppendChild(date);
             eszigSession.AppendChild(uid);
 
             UsernameRID.AppendChild(Username);
-            UsernameRID.AppendChild(RIDToken2);
+            UsernameRID.AppendChild(ridToken);
             UsernameRID.AppendChild(eszigSession);
 
             xmlOnBehalfOf.AppendChild(UsernameRID);

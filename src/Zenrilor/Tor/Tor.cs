@@ -116,7 +116,7 @@ namespace Zenrilor.Tor
                 byte[] gunzippedBytes = Compress.UnZip(resp.businessMessageContent.torzs);
                 // The decompressed XML declares its own encoding, so it is detected rather
                 // than assumed UTF-8.
-                System.Text.Encoding encoding = getXmlEncoding(ref gunzippedBytes);
+                System.Text.Encoding encoding = getXmlEncoding(gunzippedBytes);
                 result = encoding.GetString(gunzippedBytes);
 
             }
@@ -298,19 +298,17 @@ namespace Zenrilor.Tor
             return resp.status.ToString();
         }
 
-        private Encoding getXmlEncoding(ref byte[] bytes)
+        private Encoding getXmlEncoding(byte[] bytes)
         {
-            Encoding decodedXmlEnc;
             using (var ms = new MemoryStream(bytes))
             {
                 using (var xmlReader = new XmlTextReader(ms))
                 {
                     // Encoding is only set once the reader has parsed the XML declaration.
                     xmlReader.MoveToContent();          // Force the Encoding property to be set.
-                    decodedXmlEnc = xmlReader.Encoding;
+                    return xmlReader.Encoding;
                 }
             }
-            return decodedXmlEnc;
         }
 
         private void unzipAndWriteFile(byte[] zippedData, string path)
@@ -327,12 +325,12 @@ namespace Zenrilor.Tor
                     byte[] buffer = new byte[4096];
                     while (true)
                     {
-                        int readed = unZipped.Read(buffer, 0, buffer.Length);
-                        if (readed <= 0)
+                        int bytesRead = unZipped.Read(buffer, 0, buffer.Length);
+                        if (bytesRead <= 0)
                         {
                             break;
                         }
-                        writer.Write(buffer, 0, readed);
+                        writer.Write(buffer, 0, bytesRead);
                     }
                 }
             }

@@ -91,10 +91,10 @@ namespace Zenrilor.Sts.Saml
             authnStatement = new AuthnStatement();
             signature = new Signature();
 
-            XmlNodeList AttList = samlAssertionDocument.GetElementsByTagName(samlAssertionElement.Name);
-            if (AttList.Count > 0)
+            XmlNodeList assertionList = samlAssertionDocument.GetElementsByTagName(samlAssertionElement.Name);
+            if (assertionList.Count > 0)
             {
-                XmlNode assertionNode = AttList[0];
+                XmlNode assertionNode = assertionList[0];
 
                 foreach (XmlAttribute attr in assertionNode.Attributes)
                 {

@@ -9,9 +9,9 @@ namespace Zenrilor.Sts.Security {
         public const string WsseNamespaceUrl = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-secext-1.0.xsd";
         public const string WsuNamespaceUrl = "http://docs.oasis-open.org/wss/2004/01/oasis-200401-wss-wssecurity-utility-1.0.xsd";
         public const string XencNamespaceUrl = "http://www.w3.org/2001/04/xmlenc#";
-        public const string WstNamesapceUrl = "http://docs.oasis-open.org/ws-sx/ws-trust/200512";
+        public const string WstNamespaceUrl = "http://docs.oasis-open.org/ws-sx/ws-trust/200512";
         /// <summary>
-        /// Repeats WstNamesapceUrl with /Issue appended; keep the two in step.
+        /// Repeats WstNamespaceUrl with /Issue appended; keep the two in step.
         /// </summary>
         public const string RequestType = "http://docs.oasis-open.org/ws-sx/ws-trust/200512/Issue";
     }
