@@ -52,7 +52,7 @@ namespace Zenrilor.Sts.Saml
             SamlToken samlSecurityToken = token as SamlToken;
             if (samlSecurityToken != null)
             {
-                (samlSecurityToken.SamlAssertionElement).WriteTo(writer);
+                samlSecurityToken.SamlAssertionElement.WriteTo(writer);
             }
             else
             {
